@@ -1,0 +1,44 @@
+using System.IO;
+using System.Linq;
+using System.Security.Cryptography;
+using System.Text;
+using Utilities;
+
+namespace CssInliner
+{
+    public static class Crypto
+    {
+        static readonly byte[] SALT = new byte[] { 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00 };
+
+        public static byte[] Encrypt(byte[] plain, string password)
+        {
+            Rijndael aesAlg = Rijndael.Create();
+            Rfc2898DeriveBytes k = new Rfc2898DeriveBytes(password, SALT);
+            aesAlg.Key = k.GetBytes(32);
+            aesAlg.IV = k.GetBytes(16);
+
+            MemoryStream msEncrypt = new MemoryStream();
+            CryptoStream csEncrypt = new CryptoStream(msEncrypt, aesAlg.CreateEncryptor(), CryptoStreamMode.Write);
+            csEncrypt.Write(plain, 0, plain.Length);
+            csEncrypt.Close();
+
+            return msEncrypt.ToArray();
+        }
+
+        public static byte[] Decrypt(byte[] cipher, string password)
+        {
+            Rijndael aesAlg = Rijndael.Create();
+            Rfc2898DeriveBytes k = new Rfc2898DeriveBytes(password, SALT);
+            aesAlg.Key = k.GetBytes(32);
+            aesAlg.IV = k.GetBytes(16);
+
+            MemoryStream msEncrypt = new MemoryStream();
+            CryptoStream csEncrypt = new CryptoStream(msEncrypt, aesAlg.CreateDecryptor(), CryptoStreamMode.Write);
+            csEncrypt.Write(cipher, 0, cipher.Length);
+            csEncrypt.Close();
+
+            return msEncrypt.ToArray();
+        }
+
+    }
+}

@@ -1,0 +1,23 @@
+using System.CodeDom.Compiler;
+using System.Diagnostics.CodeAnalysis;
+
+namespace Utilities
+{
+    public class EmailContent
+    {
+        public string HtmlContent { get; set; }
+        public string PlainContent { get; set; }
+
+        public EmailContent()
+        {
+
+        }
+
+        public EmailContent(string htmlContent, string plainContent)
+        {
+            HtmlContent = htmlContent;
+            PlainContent = plainContent;
+        }
+
+    }
+}
