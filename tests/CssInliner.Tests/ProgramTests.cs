@@ -1,0 +1,298 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
+using System.Windows.Forms;
+using CssInliner.Classes;
+using CssInliner.Forms;
+using DevExpress.Utils;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace CssInliner.Tests
+{
+    /// <summary>
+    /// Each test starts the program through Program.Main and works its windows as a user would.
+    /// </summary>
+    public class ProgramTests
+    {
+        private static readonly string DataHome = NewFolder();
+
+        static ProgramTests()
+        {
+            // Mono takes the local application data folder from XDG_DATA_HOME, so the user's own
+            // settings stay out of the tests.
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", DataHome);
+        }
+
+        private static string NewFolder()
+        {
+            var path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(path);
+            return path;
+        }
+
+        private static void FirstStart()
+        {
+            var settingsFolder = Path.Combine(DataHome, "CSS Inliner");
+            if (Directory.Exists(settingsFolder))
+            {
+                Directory.Delete(settingsFolder, true);
+            }
+
+            Program.ProgramConfiguration = new ProgramConfiguration();
+        }
+
+        /// <summary>
+        /// Runs Program.Main; once its message loop runs, the job gets the main window, which is
+        /// closed after it; a failure of the job fails the test.
+        /// </summary>
+        private static void RunProgram(Action<StartForm> job)
+        {
+            Exception failure = null;
+            OnNextTick(() =>
+            {
+                var startForm = Application.OpenForms.OfType<StartForm>().Single();
+                try
+                {
+                    job(startForm);
+                }
+                catch (Exception e)
+                {
+                    failure = e;
+                }
+
+                startForm.Close();
+            });
+            typeof(Program).GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
+            if (failure != null)
+            {
+                ExceptionDispatchInfo.Capture(failure).Throw();
+            }
+        }
+
+        private static void OnNextTick(Action action)
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 200 };
+            timer.Tick += (sender, e) =>
+            {
+                timer.Dispose();
+                action();
+            };
+            timer.Start();
+        }
+
+        private static T Find<T>(Form form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true).Single();
+        }
+
+        private static void Raise(Control control, string method, EventArgs e)
+        {
+            typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { e });
+        }
+
+        private static void Drop(Control list, IDataObject data, Point screenPoint)
+        {
+            var e = new DragEventArgs(data, 0, screenPoint.X, screenPoint.Y, DragDropEffects.All, DragDropEffects.Move);
+            Raise(list, "OnDragOver", e);
+            Raise(list, "OnDragDrop", e);
+        }
+
+        private static void DropFiles(Control list, params string[] files)
+        {
+            Drop(list, new DataObject(DataFormats.FileDrop, files), list.PointToScreen(new Point(5, list.Height - 5)));
+        }
+
+        private static string[] Names(ListBox list)
+        {
+            return list.Items.Cast<InliningFile>().Select(x => x.Name).ToArray();
+        }
+
+        private static string[] MakeFiles(string folder, params string[] namesAndContents)
+        {
+            var paths = new string[namesAndContents.Length / 2];
+            for (var i = 0; i < paths.Length; i++)
+            {
+                paths[i] = Path.Combine(folder, namesAndContents[2 * i]);
+                File.WriteAllText(paths[i], namesAndContents[2 * i + 1]);
+            }
+
+            return paths;
+        }
+
+        /// <summary>
+        /// Drops two CSS files and two pages, one with a head and one with a body only, sets the
+        /// check box and presses the process button; returns the two output files.
+        /// </summary>
+        private static string[] ProcessPages(bool includeStyles)
+        {
+            var folder = NewFolder();
+            var cssFiles = MakeFiles(folder, "first.css", "h1 { color: red; }", "second.css", "p { margin: 0; }");
+            var pages = MakeFiles(folder,
+                "page.html", "<html>\n<head>\n<title>Page</title>\n</head>\n<body>\n<h1>Title</h1>\n<p>Text</p>\n</body>\n</html>",
+                "part.htm", "<body>\r\n<h1>Part</h1>\r\n<p>More text</p>\r\n</body>");
+            RunProgram(form =>
+            {
+                Find<CheckBox>(form, "IncludeStyleCheckEdit").Checked = includeStyles;
+                Assert.Equal(includeStyles, Program.DeserializeDataFromFile<ProgramConfiguration>(Program.ProgramConfigurationFile, false).IncludeStyles);
+                DropFiles(Find<ListBox>(form, "CssListBoxControl"), cssFiles);
+                DropFiles(Find<ListBox>(form, "HtmlListBoxControl"), pages);
+                Find<Button>(form, "ProcessButton").PerformClick();
+                Assert.Empty(Application.OpenForms.OfType<ProcessingWaitForm>());
+            });
+            var outputs = new[] { Path.Combine(folder, "page-Inline.html"), Path.Combine(folder, "part-Inline.htm") };
+            foreach (var output in outputs.Select(File.ReadAllText))
+            {
+                Assert.Contains("<h1 style=\"color: red\">", output);
+                Assert.Contains("<p style=\"margin: 0\">", output);
+                Assert.DoesNotMatch("\r[^\n]|[^\r]\n", output);
+            }
+
+            return outputs;
+        }
+
+        [Fact]
+        public void FirstStart_OpensMainWindowAndCreatesItsSettings()
+        {
+            FirstStart();
+            RunProgram(form =>
+            {
+                Assert.Equal("CSS Inliner", form.Text);
+                foreach (var name in new[] { "CssListBoxControl", "HtmlListBoxControl", "ProcessButton", "IncludeStyleCheckEdit" })
+                {
+                    Assert.True(Find<Control>(form, name).Visible);
+                }
+
+                Assert.Equal("CSS Inliner 1.0.0.0 Copyright © 2026", Find<Control>(form, "ProgramInfoHyperlink").Text);
+            });
+            Assert.True(File.Exists(Path.Combine(DataHome, "CSS Inliner", "Program.config")));
+            Assert.True(File.Exists(Path.Combine(DataHome, "CSS Inliner", "Persistence", "StartForm.xml")));
+        }
+
+        [Fact]
+        public void HoveringAList_ShowsItsHelp_UnlessShowHelpIsOff()
+        {
+            FirstStart();
+            ToolTipControlInfo shown = null;
+            ToolTipControllerGetActiveObjectInfoEventHandler record = (sender, e) => shown = e.Info;
+            Action<StartForm> hover = form =>
+            {
+                // Added after the form's own handler, so it sees what that handler left.
+                ToolTipController.DefaultController.GetActiveObjectInfo += record;
+                Raise(Find<Control>(form, "CssListBoxControl"), "OnMouseHover", EventArgs.Empty);
+                ToolTipController.DefaultController.GetActiveObjectInfo -= record;
+            };
+            RunProgram(hover);
+            Assert.Equal("Drag and drop CSS files with styles to be inlined with the selected HTML files.", shown.SuperTip.Items[1].Text);
+
+            Program.ProgramConfiguration.ShowHelp = false;
+            Program.ProgramConfiguration.Save();
+            RunProgram(hover);
+            Assert.Null(shown);
+        }
+
+        [Fact]
+        public void WindowLayout_IsRestored_UntilANewFileVersionResetsIt()
+        {
+            FirstStart();
+            var designerSize = Size.Empty;
+            var moved = Rectangle.Empty;
+            RunProgram(form =>
+            {
+                designerSize = form.Size;
+                moved = new Rectangle(30, 40, designerSize.Width + 100, designerSize.Height + 50);
+                form.Bounds = moved;
+            });
+            RunProgram(form => Assert.Equal(moved, form.Bounds));
+
+            Program.ProgramConfiguration.FileVersion = "0.9.0.0";
+            Program.ProgramConfiguration.Save();
+            RunProgram(form => Assert.Equal(designerSize, form.Size));
+        }
+
+        [Fact]
+        public void Lists_TakeTheirOwnFileTypes_AndAreReorderedAndDeletedFrom()
+        {
+            FirstStart();
+            RunProgram(form =>
+            {
+                var cssList = Find<ListBox>(form, "CssListBoxControl");
+                var htmlList = Find<ListBox>(form, "HtmlListBoxControl");
+                DropFiles(cssList, "/files/a.css", "/files/b.txt", "/files/c.css");
+                DropFiles(htmlList, "/files/a.html", "/files/b.HTML", "/files/c.aspx", "/files/d.ascx", "/files/e.htm");
+                Assert.Equal(new[] { "a.css", "c.css" }, Names(cssList));
+                Assert.Equal(new[] { "a.html", "c.aspx", "d.ascx", "e.htm" }, Names(htmlList));
+
+                // Dragging the first item onto the second moves it below.
+                var first = cssList.GetItemRectangle(0);
+                var second = cssList.GetItemRectangle(1);
+                Raise(cssList, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, first.Left + 5, first.Top + 2, 0));
+                Drop(cssList, new DataObject(cssList), cssList.PointToScreen(new Point(second.Left + 5, second.Top + 2)));
+                Assert.Equal(new[] { "c.css", "a.css" }, Names(cssList));
+                Assert.Equal(new[] { 0, 1 }, Program.ProgramConfiguration.CssFiles.Select(x => x.Rank));
+
+                // Delete removes the selected file and closes the gap in the ranks.
+                cssList.SelectedIndex = 0;
+                Raise(cssList, "OnPreviewKeyDown", new PreviewKeyDownEventArgs(Keys.Delete));
+                Assert.Equal(new[] { "a.css" }, Names(cssList));
+                Assert.Equal(0, Program.ProgramConfiguration.CssFiles.Single().Rank);
+            });
+        }
+
+        [Fact]
+        public void ProcessButton_InlinesTheStyles_AndDropsTheStyleBlocks()
+        {
+            FirstStart();
+            foreach (var output in ProcessPages(false).Select(File.ReadAllText))
+            {
+                Assert.DoesNotContain("<style", output);
+            }
+        }
+
+        [Fact]
+        public void ProcessButton_WithIncludeStylesChecked_KeepsTheBlocksBetweenComments()
+        {
+            FirstStart();
+            var outputs = ProcessPages(true).Select(File.ReadAllText).ToArray();
+            foreach (var output in outputs)
+            {
+                // Each stylesheet is inserted at the same place, so the later one stands first.
+                var secondBlock = output.IndexOf("<!-- Pseudo classes and browser instructions -->\r\n<style>\r\np { margin: 0; }\r\n</style>\r\n<!-- End -->", StringComparison.Ordinal);
+                var firstBlock = output.IndexOf("<!-- Pseudo classes and browser instructions -->\r\n<style>\r\nh1 { color: red; }\r\n</style>\r\n<!-- End -->", StringComparison.Ordinal);
+                Assert.InRange(secondBlock, 0, firstBlock);
+            }
+
+            // The blocks go before "</head>", or after "<body>" in a page without a head.
+            Assert.InRange(outputs[0].IndexOf("<style>"), 0, outputs[0].IndexOf("</head>"));
+            Assert.InRange(outputs[1].IndexOf("<style>"), outputs[1].IndexOf("<body>"), int.MaxValue);
+
+            // The check box shows again at the next start.
+            RunProgram(form => Assert.True(Find<CheckBox>(form, "IncludeStyleCheckEdit").Checked));
+        }
+
+        [Fact]
+        public void ProgramInfoLink_OpensTheAboutForm_WhichItsButtonCloses()
+        {
+            FirstStart();
+            string[] shown = null;
+            RunProgram(form =>
+            {
+                OnNextTick(() =>
+                {
+                    var aboutForm = Application.OpenForms.OfType<AboutForm>().Single();
+                    shown = aboutForm.Controls.Cast<Control>().Select(x => x.Text).ToArray();
+                    Find<Button>(aboutForm, "CloseButton").PerformClick();
+                });
+                Raise(Find<Control>(form, "ProgramInfoHyperlink"), "OnClick", EventArgs.Empty);
+                Assert.Empty(Application.OpenForms.OfType<AboutForm>());
+            });
+            Assert.Contains("CSS Inliner", shown);
+            Assert.Contains("CSS Inliner 1.0.0.0 Copyright © 2026", shown);
+            Assert.Contains("https://css-tools.example/page/Css-Inliner", shown);
+        }
+    }
+}
