@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Xml;
 using System.Xml.Linq;
-using DevExpress.Utils.Behaviors.Common;
 
 namespace DevExpress.Utils.Behaviors
 {

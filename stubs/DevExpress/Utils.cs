@@ -72,13 +72,11 @@ namespace DevExpress.Utils
 
     public class ToolTipControlInfo
     {
-        public ToolTipControlInfo(object control, SuperToolTip superTip)
+        public ToolTipControlInfo(SuperToolTip superTip)
         {
-            Object = control;
             SuperTip = superTip;
         }
 
-        public object Object { get; }
         public SuperToolTip SuperTip { get; }
     }
 
@@ -112,7 +110,7 @@ namespace DevExpress.Utils
                 return;
             }
 
-            var e = new ToolTipControllerGetActiveObjectInfoEventArgs { Info = new ToolTipControlInfo(control, superTip) };
+            var e = new ToolTipControllerGetActiveObjectInfoEventArgs { Info = new ToolTipControlInfo(superTip) };
             GetActiveObjectInfo?.Invoke(this, e);
             if (e.Info == null)
             {
