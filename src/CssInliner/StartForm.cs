@@ -54,11 +54,11 @@ namespace CssInliner
             // name, and their full path is used as the value.
             CssListBoxControl.DataSource = Program.ProgramConfiguration.CssFiles;
             CssListBoxControl.DisplayMember = "Name";
-            CssListBoxControl.ValueMember = "FullPath";
+            CssListBoxControl.ValueMember = "FullName";
 
             HtmlListBoxControl.DataSource = Program.ProgramConfiguration.XmlFiles;
             HtmlListBoxControl.DisplayMember = "Name";
-            HtmlListBoxControl.ValueMember = "FullPath";
+            HtmlListBoxControl.ValueMember = "FullName";
 
             IncludeStyleCheckEdit.Checked = Program.ProgramConfiguration.IncludeStyles;
         }

@@ -107,6 +107,22 @@ namespace CssInliner.Tests
             Drop(list, new DataObject(DataFormats.FileDrop, files), list.PointToScreen(new Point(5, list.Height - 5)));
         }
 
+        /// <summary>
+        /// Presses the mouse on one item and drops on another, as a drag within the list does.
+        /// </summary>
+        private static void DragItem(ListBox list, int from, int to)
+        {
+            var source = list.GetItemRectangle(from);
+            var target = list.GetItemRectangle(to);
+            Raise(list, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, source.Left + 5, source.Top + 2, 0));
+            Drop(list, new DataObject(list), list.PointToScreen(new Point(target.Left + 5, target.Top + 2)));
+        }
+
+        private static ProgramConfiguration Saved()
+        {
+            return Program.DeserializeDataFromFile<ProgramConfiguration>(Program.ProgramConfigurationFile, false);
+        }
+
         private static string[] Names(ListBox list)
         {
             return list.Items.Cast<InliningFile>().Select(x => x.Name).ToArray();
@@ -138,7 +154,7 @@ namespace CssInliner.Tests
             RunProgram(form =>
             {
                 Find<CheckBox>(form, "IncludeStyleCheckEdit").Checked = includeStyles;
-                Assert.Equal(includeStyles, Program.DeserializeDataFromFile<ProgramConfiguration>(Program.ProgramConfigurationFile, false).IncludeStyles);
+                Assert.Equal(includeStyles, Saved().IncludeStyles);
                 DropFiles(Find<ListBox>(form, "CssListBoxControl"), cssFiles);
                 DropFiles(Find<ListBox>(form, "HtmlListBoxControl"), pages);
                 Find<Button>(form, "ProcessButton").PerformClick();
@@ -169,7 +185,9 @@ namespace CssInliner.Tests
 
                 Assert.Equal("CSS Inliner 1.0.0.0 Copyright © 2026", Find<Control>(form, "ProgramInfoHyperlink").Text);
             });
-            Assert.True(File.Exists(Path.Combine(DataHome, "CSS Inliner", "Program.config")));
+            var saved = Program.DeserializeDataFromFile<ProgramConfiguration>(Path.Combine(DataHome, "CSS Inliner", "Program.config"), false);
+            Assert.Equal("1.0.0.0", saved.FileVersion);
+            Assert.True(saved.ShowHelp);
             Assert.True(File.Exists(Path.Combine(DataHome, "CSS Inliner", "Persistence", "StartForm.xml")));
         }
 
@@ -196,7 +214,7 @@ namespace CssInliner.Tests
         }
 
         [Fact]
-        public void WindowLayout_IsRestored_UntilANewFileVersionResetsIt()
+        public void WindowLayout_IsRestored_UntilANewFileVersionResetsIt_WhichKeepsTheSettings()
         {
             FirstStart();
             var designerSize = Size.Empty;
@@ -209,38 +227,121 @@ namespace CssInliner.Tests
             });
             RunProgram(form => Assert.Equal(moved, form.Bounds));
 
-            Program.ProgramConfiguration.FileVersion = "0.9.0.0";
-            Program.ProgramConfiguration.Save();
-            RunProgram(form => Assert.Equal(designerSize, form.Size));
+            // Program.config as another file version left it.
+            var old = new ProgramConfiguration { FileVersion = "0.9.0.0", ShowHelp = false, IncludeStyles = true };
+            old.CssFiles.Add(new InliningFile { Name = "a.css", FullName = "/files/a.css", Extension = ".css", Rank = 0 });
+            Program.SerializeDataToFile(old, Program.ProgramConfigurationFile, false);
+            RunProgram(form =>
+            {
+                Assert.Equal(designerSize, form.Size);
+                Assert.Equal(new[] { "a.css" }, Names(Find<ListBox>(form, "CssListBoxControl")));
+            });
+            var saved = Saved();
+            Assert.Equal("1.0.0.0", saved.FileVersion);
+            Assert.False(saved.ShowHelp);
+            Assert.True(saved.IncludeStyles);
+            Assert.Equal("/files/a.css", saved.CssFiles.Single().FullName);
         }
 
         [Fact]
-        public void Lists_TakeTheirOwnFileTypes_AndAreReorderedAndDeletedFrom()
+        public void ShiftHeldAtStart_ResetsTheWindowLayout()
+        {
+            FirstStart();
+            var designerSize = Size.Empty;
+            RunProgram(form =>
+            {
+                designerSize = form.Size;
+                form.Size = designerSize + new Size(100, 50);
+            });
+
+            // Mono's X11 driver answers Control.ModifierKeys from the key states that its windows
+            // were sent; Shift is marked there as held.
+            var keyboard = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUIX11").GetField("Keyboard", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            var keyStates = (byte[])keyboard.GetType().GetField("key_state_table", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(keyboard);
+            keyStates[(int)Keys.ShiftKey] = 0x80;
+            try
+            {
+                RunProgram(form => Assert.Equal(designerSize, form.Size));
+            }
+            finally
+            {
+                keyStates[(int)Keys.ShiftKey] = 0;
+            }
+        }
+
+        [Fact]
+        public void DataFiles_ReadBackWhatWasWritten_PlainOrEncrypted()
+        {
+            var content = new Utilities.EmailContent("<p>Hello</p>", "Hello");
+            var folder = NewFolder();
+            foreach (var useEncryption in new[] { false, true })
+            {
+                var path = Path.Combine(folder, useEncryption + ".xml");
+                Program.SerializeDataToFile(content, path, useEncryption);
+                var readBack = Program.DeserializeDataFromFile<Utilities.EmailContent>(path, useEncryption);
+                Assert.Equal(content.HtmlContent, readBack.HtmlContent);
+                Assert.Equal(content.PlainContent, readBack.PlainContent);
+                Assert.Equal(!useEncryption, File.ReadAllText(path).Contains("<PlainContent>Hello</PlainContent>"));
+            }
+        }
+
+        [Fact]
+        public void DroppedFiles_AreAddedToTheListOfTheirType_AndShownAtTheNextStart()
+        {
+            FirstStart();
+            Action<StartForm> showsBothLists = form =>
+            {
+                Assert.Equal(new[] { "a.css", "c.css" }, Names(Find<ListBox>(form, "CssListBoxControl")));
+                Assert.Equal(new[] { "a.html", "c.aspx", "d.ascx", "e.htm" }, Names(Find<ListBox>(form, "HtmlListBoxControl")));
+            };
+            RunProgram(form =>
+            {
+                DropFiles(Find<ListBox>(form, "CssListBoxControl"), "/files/a.css", "/files/b.txt", "/files/c.css");
+                Assert.Equal(new[] { "a.css", "c.css" }, Saved().CssFiles.Select(x => x.Name));
+                DropFiles(Find<ListBox>(form, "HtmlListBoxControl"), "/files/a.html", "/files/b.HTML", "/files/c.aspx", "/files/d.ascx", "/files/e.htm");
+                showsBothLists(form);
+            });
+            RunProgram(showsBothLists);
+        }
+
+        [Fact]
+        public void DraggedItems_LandWhereTheyAreDropped()
         {
             FirstStart();
             RunProgram(form =>
             {
                 var cssList = Find<ListBox>(form, "CssListBoxControl");
                 var htmlList = Find<ListBox>(form, "HtmlListBoxControl");
-                DropFiles(cssList, "/files/a.css", "/files/b.txt", "/files/c.css");
-                DropFiles(htmlList, "/files/a.html", "/files/b.HTML", "/files/c.aspx", "/files/d.ascx", "/files/e.htm");
-                Assert.Equal(new[] { "a.css", "c.css" }, Names(cssList));
-                Assert.Equal(new[] { "a.html", "c.aspx", "d.ascx", "e.htm" }, Names(htmlList));
+                DropFiles(cssList, "/files/a.css", "/files/b.css", "/files/c.css");
+                DropFiles(htmlList, "/files/a.html", "/files/b.htm", "/files/c.aspx");
 
-                // Dragging the first item onto the second moves it below.
-                var first = cssList.GetItemRectangle(0);
-                var second = cssList.GetItemRectangle(1);
-                Raise(cssList, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, first.Left + 5, first.Top + 2, 0));
-                Drop(cssList, new DataObject(cssList), cssList.PointToScreen(new Point(second.Left + 5, second.Top + 2)));
-                Assert.Equal(new[] { "c.css", "a.css" }, Names(cssList));
-                Assert.Equal(new[] { 0, 1 }, Program.ProgramConfiguration.CssFiles.Select(x => x.Rank));
-
-                // Delete removes the selected file and closes the gap in the ranks.
-                cssList.SelectedIndex = 0;
-                Raise(cssList, "OnPreviewKeyDown", new PreviewKeyDownEventArgs(Keys.Delete));
-                Assert.Equal(new[] { "a.css" }, Names(cssList));
-                Assert.Equal(0, Program.ProgramConfiguration.CssFiles.Single().Rank);
+                DragItem(cssList, 0, 2);
+                Assert.Equal(new[] { "b.css", "c.css", "a.css" }, Names(cssList));
+                Assert.Equal(new[] { "b.css/0", "c.css/1", "a.css/2" }, Saved().CssFiles.Select(x => x.Name + "/" + x.Rank));
+                DragItem(htmlList, 2, 0);
+                Assert.Equal(new[] { "c.aspx", "a.html", "b.htm" }, Names(htmlList));
             });
+            Assert.Equal(new[] { "c.aspx/0", "a.html/1", "b.htm/2" }, Saved().XmlFiles.Select(x => x.Name + "/" + x.Rank));
+        }
+
+        [Fact]
+        public void DeleteKey_RemovesTheSelectedItem_AndNothingWithoutASelection()
+        {
+            FirstStart();
+            RunProgram(form =>
+            {
+                var cssList = Find<ListBox>(form, "CssListBoxControl");
+                var htmlList = Find<ListBox>(form, "HtmlListBoxControl");
+                DropFiles(cssList, "/files/a.css", "/files/b.css", "/files/c.css");
+                DropFiles(htmlList, "/files/a.html");
+
+                cssList.SelectedIndex = 1;
+                Raise(cssList, "OnPreviewKeyDown", new PreviewKeyDownEventArgs(Keys.Delete));
+                Raise(htmlList, "OnPreviewKeyDown", new PreviewKeyDownEventArgs(Keys.Delete));
+                Assert.Equal(new[] { "a.css", "c.css" }, Names(cssList));
+                Assert.Equal(new[] { "a.html" }, Names(htmlList));
+            });
+            Assert.Equal(new[] { "a.css/0", "c.css/1" }, Saved().CssFiles.Select(x => x.Name + "/" + x.Rank));
         }
 
         [Fact]
