@@ -69,93 +69,100 @@ namespace CssInliner
             // turn.
             SplashScreenManager.ShowWaitForm();
 
-            // Pages are processed in rank order, and each one gets its own output file.
-            foreach (var htmlFile in Program.ProgramConfiguration.XmlFiles.OrderBy(x => x.Rank))
+            try
             {
-                var htmlFileFileInfo = new Alphaleonis.Win32.Filesystem.FileInfo(htmlFile.FullName);
-                // Replace drops every occurrence of the extension text in the name, not just the
-                // last one. For "page.html" the result is "page-Inline.html", written next to the
-                // source file.
-                var fileName = htmlFileFileInfo.Name.Replace(htmlFileFileInfo.Extension, "") + "-Inline" + htmlFileFileInfo.Extension; 
-                var outputFile = $@"{htmlFileFileInfo.Directory}\{fileName}";
-                SplashScreenManager.SetWaitFormDescription(fileName);
-
-                var htmlFileContent = Alphaleonis.Win32.Filesystem.File.ReadAllText(htmlFileFileInfo.FullName);
-
-                Int32 injectionIndex;
-                Int32 additionalIndex = 0;
-                var markerText = "</head>";
-
-                injectionIndex = htmlFileContent.IndexOf(markerText, StringComparison.Ordinal);
-
-                if (injectionIndex == -1)
+                // Pages are processed in rank order, and each one gets its own output file.
+                foreach (var htmlFile in Program.ProgramConfiguration.XmlFiles.OrderBy(x => x.Rank))
                 {
-                    markerText = "<body>";
+                    var htmlFileFileInfo = new Alphaleonis.Win32.Filesystem.FileInfo(htmlFile.FullName);
+                    // Replace drops every occurrence of the extension text in the name, not just the
+                    // last one. For "page.html" the result is "page-Inline.html", written next to the
+                    // source file.
+                    var fileName = htmlFileFileInfo.Name.Replace(htmlFileFileInfo.Extension, "") + "-Inline" + htmlFileFileInfo.Extension; 
+                    var outputFile = $@"{htmlFileFileInfo.Directory}\{fileName}";
+                    SplashScreenManager.SetWaitFormDescription(fileName);
+
+                    var htmlFileContent = Alphaleonis.Win32.Filesystem.File.ReadAllText(htmlFileFileInfo.FullName);
+
+                    Int32 injectionIndex;
+                    Int32 additionalIndex = 0;
+                    var markerText = "</head>";
+
                     injectionIndex = htmlFileContent.IndexOf(markerText, StringComparison.Ordinal);
 
                     if (injectionIndex == -1)
                     {
-                        /*
-                         * Handling aspx
-                         */
-                        markerText = "<asp:Content>";
+                        markerText = "<body>";
                         injectionIndex = htmlFileContent.IndexOf(markerText, StringComparison.Ordinal);
 
                         if (injectionIndex == -1)
                         {
-                            injectionIndex = 0;
-                            markerText = String.Empty;
+                            /*
+                             * Handling aspx
+                             */
+                            // A content tag carries attributes, so the whole opening tag is the marker.
+                            var contentTagMatch = Regex.Match(htmlFileContent, "<asp:Content[^>]*>");
+                            markerText = contentTagMatch.Value;
+                            injectionIndex = contentTagMatch.Success ? contentTagMatch.Index : -1;
+
+                            if (injectionIndex == -1)
+                            {
+                                injectionIndex = 0;
+                                markerText = String.Empty;
+                            }
                         }
+                    
+
+                        // Only the "<body>" and "<asp:Content ...>" markers set an offset, so styles go
+                        // after those tags. With "</head>" the offset stays 0 and styles go before
+                        // that tag. With no marker the empty text gives offset 0, so styles go at the
+                        // very start of the file.
+                        additionalIndex = markerText.Length;
+                    
                     }
-                    
 
-                    // Only the "<body>" and "<asp:Content>" markers set an offset, so styles go
-                    // after those tags. With "</head>" the offset stays 0 and styles go before
-                    // that tag. With no marker the empty text gives offset 0, so styles go at the
-                    // very start of the file.
-                    additionalIndex = markerText.Length;
-                    
-                }
+                    foreach (var cssFile in Program.ProgramConfiguration.CssFiles.OrderByDescending(x => x.Rank))
+                    {
+                        var cssFileContent = Alphaleonis.Win32.Filesystem.File.ReadAllText(cssFile.FullName);
 
-                foreach (var cssFile in Program.ProgramConfiguration.CssFiles.OrderBy(x => x.Rank))
-                {
-                    var cssFileContent = Alphaleonis.Win32.Filesystem.File.ReadAllText(cssFile.FullName);
+                        // Every stylesheet is inserted at the same position, so each new block lands
+                        // in front of the ones before it. Going from the highest rank down leaves the
+                        // blocks in rank order, so a later stylesheet overrides an earlier one.
+                        htmlFileContent = htmlFileContent.Insert(injectionIndex + additionalIndex, $"<style>\r\n{cssFileContent}\r\n</style>\r\n\r\n");
+                    }
 
-                    // Every stylesheet is inserted at the same position, so each new block lands
-                    // in front of the ones before it. With ranks 0 and 1, the rank 1 block ends up
-                    // above the rank 0 block in the output.
-                    htmlFileContent = htmlFileContent.Insert(injectionIndex + additionalIndex, $"<style>\r\n{cssFileContent}\r\n</style>\r\n\r\n");
-                }
+                    // This repeats until no double space remains anywhere in the document, including
+                    // the inserted style text. Four spaces become two on the first pass and one on the
+                    // second.
+                    while (htmlFileContent.IndexOf("  ") != -1)
+                    {
+                        htmlFileContent = htmlFileContent.Replace("  ", " ");
+                    }
 
-                // This repeats until no double space remains anywhere in the document, including
-                // the inserted style text. Four spaces become two on the first pass and one on the
-                // second.
-                while (htmlFileContent.IndexOf("  ") != -1)
-                {
-                    htmlFileContent = htmlFileContent.Replace("  ", " ");
-                }
+                    // The flag goes to the inliner unchanged. When it is set, the output keeps its
+                    // style blocks, and the wrapping below depends on them.
+                    var inLined = StyleMerge.Inliner.ProcessHtml(htmlFileContent, Program.ProgramConfiguration.IncludeStyles);
 
-                // The flag goes to the inliner unchanged. When it is set, the output keeps its
-                // style blocks, and the wrapping below depends on them.
-                var inLined = StyleMerge.Inliner.ProcessHtml(htmlFileContent, Program.ProgramConfiguration.IncludeStyles);
-
-                if (Program.ProgramConfiguration.IncludeStyles)
-                {
-                    // These replacements match the bare "<style>" tag only. A style tag that
-                    // carries attributes gets no comment before it.
-                    inLined = inLined.Replace("<style>", "\r\n<!-- Pseudo classes and browser instructions -->\r\n<style>");
-                    inLined = inLined.Replace("</style>", "</style>\r\n<!-- End -->");
-                }
+                    if (Program.ProgramConfiguration.IncludeStyles)
+                    {
+                        // These replacements match the bare "<style>" tag only. A style tag that
+                        // carries attributes gets no comment before it.
+                        inLined = inLined.Replace("<style>", "\r\n<!-- Pseudo classes and browser instructions -->\r\n<style>");
+                        inLined = inLined.Replace("</style>", "</style>\r\n<!-- End -->");
+                    }
                 
 
-                // "\r\n" is listed first so an existing CRLF is kept as one break and not doubled.
-                // A "\n\r" pair also counts as a single break. After this every line ends in CRLF.
-                inLined = Regex.Replace(inLined, @"\r\n|\n\r|\n|\r", "\r\n");
+                    // "\r\n" is listed first so an existing CRLF is kept as one break and not doubled.
+                    // A "\n\r" pair also counts as a single break. After this every line ends in CRLF.
+                    inLined = Regex.Replace(inLined, @"\r\n|\n\r|\n|\r", "\r\n");
 
-                Alphaleonis.Win32.Filesystem.File.WriteAllText(outputFile, inLined);
+                    Alphaleonis.Win32.Filesystem.File.WriteAllText(outputFile, inLined);
+                }
             }
-
-            SplashScreenManager.CloseWaitForm();
+            finally
+            {
+                SplashScreenManager.CloseWaitForm();
+            }
         }
 
 
@@ -180,8 +187,8 @@ namespace CssInliner
         private void CssListBoxControl_DragDrop(Object sender, DragEventArgs e)
         {
             // Both indices are set only by a drag that started inside a list, so this branch
-            // reorders items. A drop from outside leaves sourceDropIndex at -1, or at the index of
-            // the last press, and falls through to adding files.
+            // reorders items. A drop from outside has sourceDropIndex reset on entering, and falls
+            // through to adding files.
             if (this.sourceDropIndex > -1 && this.targetDropIndex > -1 && this.sourceDropIndex != this.targetDropIndex)
             {
                 var fileList = (DevExpress.XtraEditors.ListBoxControl) sender;
@@ -302,7 +309,9 @@ namespace CssInliner
             if (e.Data.GetDataPresent(DataFormats.FileDrop))
             {
                 // Only file drops from outside are accepted here; any other data gets no effect.
-                e.Effect = DragDropEffects.All;
+                e.Effect = DragDropEffects.Copy;
+                // A press on an item that started no drag must not make this drop a reorder.
+                this.sourceDropIndex = -1;
             }
             else
             {
@@ -443,8 +452,8 @@ namespace CssInliner
             this.p = obj.PointToClient(new Point(e.X, e.Y));
             this.targetDropIndex = obj.IndexFromPoint(p);
             obj.Refresh();
-            // Move is reported on every drag over, whether the data is files or a list item.
-            e.Effect = DragDropEffects.Move;
+            // Files are reported as copied, so the source keeps them; a list item is moved.
+            e.Effect = e.Data.GetDataPresent(DataFormats.FileDrop) ? DragDropEffects.Copy : DragDropEffects.Move;
         }
 
         private void ListBoxControl_MouseDown(Object sender, MouseEventArgs e)

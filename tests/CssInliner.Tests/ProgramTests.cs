@@ -95,11 +95,16 @@ namespace CssInliner.Tests
             typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { e });
         }
 
-        private static void Drop(Control list, IDataObject data, Point screenPoint)
+        /// <summary>
+        /// Drags the data onto the list and drops it; returns the effect reported to the source.
+        /// </summary>
+        private static DragDropEffects Drop(Control list, IDataObject data, Point screenPoint)
         {
-            var e = new DragEventArgs(data, 0, screenPoint.X, screenPoint.Y, DragDropEffects.All, DragDropEffects.Move);
+            var e = new DragEventArgs(data, 0, screenPoint.X, screenPoint.Y, DragDropEffects.All, DragDropEffects.None);
+            Raise(list, "OnDragEnter", e);
             Raise(list, "OnDragOver", e);
             Raise(list, "OnDragDrop", e);
+            return e.Effect;
         }
 
         private static void DropFiles(Control list, params string[] files)
@@ -141,8 +146,8 @@ namespace CssInliner.Tests
         }
 
         /// <summary>
-        /// Drops two CSS files and two pages, one with a head and one with a body only, sets the
-        /// check box and presses the process button; returns the two output files.
+        /// Drops two CSS files and three pages, one with a head, one with a body only and a content
+        /// page, sets the check box and presses the process button; returns the output files.
         /// </summary>
         private static string[] ProcessPages(bool includeStyles)
         {
@@ -150,7 +155,8 @@ namespace CssInliner.Tests
             var cssFiles = MakeFiles(folder, "first.css", "h1 { color: red; }", "second.css", "p { margin: 0; }");
             var pages = MakeFiles(folder,
                 "page.html", "<html>\n<head>\n<title>Page</title>\n</head>\n<body>\n<h1>Title</h1>\n<p>Text</p>\n</body>\n</html>",
-                "part.htm", "<body>\r\n<h1>Part</h1>\r\n<p>More text</p>\r\n</body>");
+                "part.htm", "<body>\r\n<h1>Part</h1>\r\n<p>More text</p>\r\n</body>",
+                "content.aspx", "<%@ Page Language=\"C#\" %>\n<asp:Content ID=\"Body\" ContentPlaceHolderID=\"Main\" runat=\"server\">\n<h1>Hi</h1>\n<p>Text</p>\n</asp:Content>");
             RunProgram(form =>
             {
                 Find<CheckBox>(form, "IncludeStyleCheckEdit").Checked = includeStyles;
@@ -160,7 +166,7 @@ namespace CssInliner.Tests
                 Find<Button>(form, "ProcessButton").PerformClick();
                 Assert.Empty(Application.OpenForms.OfType<ProcessingWaitForm>());
             });
-            var outputs = new[] { Path.Combine(folder, "page-Inline.html"), Path.Combine(folder, "part-Inline.htm") };
+            var outputs = new[] { Path.Combine(folder, "page-Inline.html"), Path.Combine(folder, "part-Inline.htm"), Path.Combine(folder, "content-Inline.aspx") };
             foreach (var output in outputs.Select(File.ReadAllText))
             {
                 Assert.Contains("<h1 style=\"color: red\">", output);
@@ -291,13 +297,17 @@ namespace CssInliner.Tests
             FirstStart();
             Action<StartForm> showsBothLists = form =>
             {
-                Assert.Equal(new[] { "a.css", "c.css" }, Names(Find<ListBox>(form, "CssListBoxControl")));
+                Assert.Equal(new[] { "a.css", "c.css", "d.css" }, Names(Find<ListBox>(form, "CssListBoxControl")));
                 Assert.Equal(new[] { "a.html", "c.aspx", "d.ascx", "e.htm" }, Names(Find<ListBox>(form, "HtmlListBoxControl")));
             };
             RunProgram(form =>
             {
-                DropFiles(Find<ListBox>(form, "CssListBoxControl"), "/files/a.css", "/files/b.txt", "/files/c.css");
+                var cssList = Find<ListBox>(form, "CssListBoxControl");
+                DropFiles(cssList, "/files/a.css", "/files/b.txt", "/files/c.css");
                 Assert.Equal(new[] { "a.css", "c.css" }, Saved().CssFiles.Select(x => x.Name));
+                // After a click on one item, files dropped on another are still added, as copies.
+                Raise(cssList, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 5, cssList.GetItemRectangle(0).Top + 2, 0));
+                Assert.Equal(DragDropEffects.Copy, Drop(cssList, new DataObject(DataFormats.FileDrop, new[] { "/files/d.css" }), cssList.PointToScreen(new Point(5, cssList.GetItemRectangle(1).Top + 2))));
                 DropFiles(Find<ListBox>(form, "HtmlListBoxControl"), "/files/a.html", "/files/b.HTML", "/files/c.aspx", "/files/d.ascx", "/files/e.htm");
                 showsBothLists(form);
             });
@@ -348,10 +358,19 @@ namespace CssInliner.Tests
         public void ProcessButton_InlinesTheStyles_AndDropsTheStyleBlocks()
         {
             FirstStart();
-            foreach (var output in ProcessPages(false).Select(File.ReadAllText))
+            var outputs = ProcessPages(false);
+            foreach (var output in outputs.Select(File.ReadAllText))
             {
                 Assert.DoesNotContain("<style", output);
             }
+
+            // A listed stylesheet that is gone stops the run, and the wait form closes.
+            File.Delete(Path.Combine(Path.GetDirectoryName(outputs[0]), "first.css"));
+            RunProgram(form =>
+            {
+                Assert.Throws<FileNotFoundException>(() => Find<Button>(form, "ProcessButton").PerformClick());
+                Assert.Empty(Application.OpenForms.OfType<ProcessingWaitForm>());
+            });
         }
 
         [Fact]
@@ -361,15 +380,17 @@ namespace CssInliner.Tests
             var outputs = ProcessPages(true).Select(File.ReadAllText).ToArray();
             foreach (var output in outputs)
             {
-                // Each stylesheet is inserted at the same place, so the later one stands first.
+                // The blocks stand in rank order, so the later stylesheet overrides the earlier one.
                 var secondBlock = output.IndexOf("<!-- Pseudo classes and browser instructions -->\r\n<style>\r\np { margin: 0; }\r\n</style>\r\n<!-- End -->", StringComparison.Ordinal);
                 var firstBlock = output.IndexOf("<!-- Pseudo classes and browser instructions -->\r\n<style>\r\nh1 { color: red; }\r\n</style>\r\n<!-- End -->", StringComparison.Ordinal);
-                Assert.InRange(secondBlock, 0, firstBlock);
+                Assert.InRange(firstBlock, 0, secondBlock);
             }
 
-            // The blocks go before "</head>", or after "<body>" in a page without a head.
+            // The blocks go before "</head>", or after "<body>" in a page without a head, or after
+            // the content tag of a content page.
             Assert.InRange(outputs[0].IndexOf("<style>"), 0, outputs[0].IndexOf("</head>"));
             Assert.InRange(outputs[1].IndexOf("<style>"), outputs[1].IndexOf("<body>"), int.MaxValue);
+            Assert.InRange(outputs[2].IndexOf("<style>"), outputs[2].IndexOf("runat=\"server\">"), int.MaxValue);
 
             // The check box shows again at the next start.
             RunProgram(form => Assert.True(Find<CheckBox>(form, "IncludeStyleCheckEdit").Checked));
