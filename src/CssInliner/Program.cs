@@ -31,7 +31,6 @@ namespace CssInliner
         {
             try
             {
-                Type t = ObjectToSerialize.GetType();
                 System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(ObjectToSerialize.GetType());
                 // Finally ready to Serialize to a file.
                 if (UseEncryption)

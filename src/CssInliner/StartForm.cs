@@ -191,9 +191,6 @@ namespace CssInliner
             // through to adding files.
             if (this.sourceDropIndex > -1 && this.targetDropIndex > -1 && this.sourceDropIndex != this.targetDropIndex)
             {
-                var fileList = (DevExpress.XtraEditors.ListBoxControl) sender;
-                var screenOffset = new Point(e.X, e.Y);
-                Point controlOffset = fileList.PointToClient(screenOffset);
                 var moveDown = targetDropIndex > sourceDropIndex;
 
                 List<CssInliner.Classes.InliningFile> newList = new List<Classes.InliningFile>();
@@ -334,9 +331,6 @@ namespace CssInliner
             // This reorders the page list in the same way as the stylesheet list.
             if (this.sourceDropIndex > -1 && this.targetDropIndex > -1 && this.sourceDropIndex != this.targetDropIndex)
             {
-                var fileList = (DevExpress.XtraEditors.ListBoxControl) sender;
-                var screenOffset = new Point(e.X, e.Y);
-                Point controlOffset = fileList.PointToClient(screenOffset);
                 var moveDown = targetDropIndex > sourceDropIndex;
 
                 List<CssInliner.Classes.InliningFile> newList = new List<Classes.InliningFile>();
