@@ -1,8 +1,5 @@
 using System.IO;
-using System.Linq;
 using System.Security.Cryptography;
-using System.Text;
-using Utilities;
 
 namespace CssInliner
 {

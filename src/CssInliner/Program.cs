@@ -4,12 +4,9 @@ using System.Text;
 using System.Drawing;
 using System.IO;
 using System.Reflection;
-using System.Security.Principal;
 using System.Windows.Forms;
-using System.Xml.Serialization;
 using DevExpress.UserSkins;
 using DevExpress.Utils;
-using DevExpress.LookAndFeel;
 using DevExpress.Skins;
 using DevExpress.XtraEditors;
 

@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using HorzAlignment = DevExpress.Utils.HorzAlignment;
 
 namespace CssInliner
 {

@@ -1,19 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
-using Control = System.Windows.Forms.Control;
-using DragEventArgs = System.Windows.Forms.DragEventArgs;
-using Form = System.Windows.Forms.Form;
-using FormWindowState = System.Windows.Forms.FormWindowState;
-using HorzAlignment = DevExpress.Utils.HorzAlignment;
-using Keys = System.Windows.Forms.Keys;
-using Point = System.Drawing.Point;
-using Rectangle = System.Drawing.Rectangle;
-using ResourceImageHelper = DevExpress.Utils.ResourceImageHelper;
 
 namespace CssInliner
 {

@@ -1,6 +1,3 @@
-using System.CodeDom.Compiler;
-using System.Diagnostics.CodeAnalysis;
-
 namespace Utilities
 {
     public class EmailContent
