@@ -10,9 +10,9 @@ namespace CssInliner
         public static byte[] Encrypt(byte[] plain, string password)
         {
             Rijndael aesAlg = Rijndael.Create();
-            Rfc2898DeriveBytes k = new Rfc2898DeriveBytes(password, SALT);
-            aesAlg.Key = k.GetBytes(32);
-            aesAlg.IV = k.GetBytes(16);
+            Rfc2898DeriveBytes deriveBytes = new Rfc2898DeriveBytes(password, SALT);
+            aesAlg.Key = deriveBytes.GetBytes(32);
+            aesAlg.IV = deriveBytes.GetBytes(16);
 
             MemoryStream msEncrypt = new MemoryStream();
             CryptoStream csEncrypt = new CryptoStream(msEncrypt, aesAlg.CreateEncryptor(), CryptoStreamMode.Write);
@@ -25,16 +25,16 @@ namespace CssInliner
         public static byte[] Decrypt(byte[] cipher, string password)
         {
             Rijndael aesAlg = Rijndael.Create();
-            Rfc2898DeriveBytes k = new Rfc2898DeriveBytes(password, SALT);
-            aesAlg.Key = k.GetBytes(32);
-            aesAlg.IV = k.GetBytes(16);
+            Rfc2898DeriveBytes deriveBytes = new Rfc2898DeriveBytes(password, SALT);
+            aesAlg.Key = deriveBytes.GetBytes(32);
+            aesAlg.IV = deriveBytes.GetBytes(16);
 
-            MemoryStream msEncrypt = new MemoryStream();
-            CryptoStream csEncrypt = new CryptoStream(msEncrypt, aesAlg.CreateDecryptor(), CryptoStreamMode.Write);
-            csEncrypt.Write(cipher, 0, cipher.Length);
-            csEncrypt.Close();
+            MemoryStream msDecrypt = new MemoryStream();
+            CryptoStream csDecrypt = new CryptoStream(msDecrypt, aesAlg.CreateDecryptor(), CryptoStreamMode.Write);
+            csDecrypt.Write(cipher, 0, cipher.Length);
+            csDecrypt.Close();
 
-            return msEncrypt.ToArray();
+            return msDecrypt.ToArray();
         }
 
     }

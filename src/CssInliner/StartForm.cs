@@ -9,7 +9,7 @@ namespace CssInliner
 {
     public partial class StartForm : DevExpress.XtraEditors.XtraForm
     {
-        private Point p = System.Drawing.Point.Empty;
+        private Point dragPoint = System.Drawing.Point.Empty;
         private Boolean internalDraw = false;
         private Int32 targetDropIndex = -1;
         private Int32 sourceDropIndex = -1;
@@ -18,25 +18,25 @@ namespace CssInliner
         {
             InitializeComponent();
             // The layout file is kept in the program's persistence folder.
-            var persitenceFileInfo = new Alphaleonis.Win32.Filesystem.FileInfo($@"{Program.PersistenceDirectoryPath}\StartForm.xml");
+            var persistenceFileInfo = new Alphaleonis.Win32.Filesystem.FileInfo($@"{Program.PersistenceDirectoryPath}\StartForm.xml");
 
             // The folder must exist before the file can be created.
-            Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(persitenceFileInfo.DirectoryName);
+            Alphaleonis.Win32.Filesystem.Directory.CreateDirectory(persistenceFileInfo.DirectoryName);
 
             // An empty file is created so the behavior has an existing path to load from on the
             // first run.
-            if (!persitenceFileInfo.Exists)
+            if (!persistenceFileInfo.Exists)
             {
                 // Dispose releases the handle returned by Create so the behavior can open the
                 // file.
-                Alphaleonis.Win32.Filesystem.File.Create(persitenceFileInfo.FullName).Dispose();
+                Alphaleonis.Win32.Filesystem.File.Create(persistenceFileInfo.FullName).Dispose();
             }
 
             // The layout is stored as XML, including the layouts of child controls.
             StartFormBehaviorManager.Attach<DevExpress.Utils.Behaviors.Common.PersistenceBehavior>(this, behaviour =>
             {
                 behaviour.Properties.Storage = DevExpress.Utils.Behaviors.Common.Storage.Xml;
-                behaviour.Properties.Path = persitenceFileInfo.FullName;
+                behaviour.Properties.Path = persistenceFileInfo.FullName;
                 behaviour.Properties.StoreChildLayouts = DevExpress.Utils.DefaultBoolean.True;
             });
 
@@ -259,7 +259,7 @@ namespace CssInliner
         private void CssListBoxControl_PreviewKeyDown(Object sender, PreviewKeyDownEventArgs e)
         {
             var fileList = (DevExpress.XtraEditors.ListBoxControl) sender;
-            var MyIndex = fileList.SelectedIndex;
+            var selectedIndex = fileList.SelectedIndex;
 
             switch (e.KeyCode)
             {
@@ -267,7 +267,7 @@ namespace CssInliner
                 {
                     // The list shows the files ordered by rank, so the selected index equals the
                     // item's rank. With no selection the index is -1 and nothing matches.
-                    var itemToRemove = Program.ProgramConfiguration.CssFiles.FirstOrDefault(x => x.Rank == MyIndex);
+                    var itemToRemove = Program.ProgramConfiguration.CssFiles.FirstOrDefault(x => x.Rank == selectedIndex);
 
                     if (itemToRemove != null)
                     {
@@ -400,13 +400,13 @@ namespace CssInliner
         private void HtmlListBoxControl_PreviewKeyDown(Object sender, PreviewKeyDownEventArgs e)
         {
             var fileList = (DevExpress.XtraEditors.ListBoxControl) sender;
-            var MyIndex = fileList.SelectedIndex;
+            var selectedIndex = fileList.SelectedIndex;
 
             switch (e.KeyCode)
             {
                 case Keys.Delete:
                 {
-                    var itemToRemove = Program.ProgramConfiguration.XmlFiles.FirstOrDefault(x => x.Rank == MyIndex);
+                    var itemToRemove = Program.ProgramConfiguration.XmlFiles.FirstOrDefault(x => x.Rank == selectedIndex);
 
                     if (itemToRemove != null)
                     {
@@ -433,8 +433,8 @@ namespace CssInliner
             var obj = (DevExpress.XtraEditors.ListBoxControl) sender;
             // The stored point is in client coordinates; the drag event reports screen
             // coordinates. IndexFromPoint gives -1 when the pointer is below the last item.
-            this.p = obj.PointToClient(new Point(e.X, e.Y));
-            this.targetDropIndex = obj.IndexFromPoint(p);
+            this.dragPoint = obj.PointToClient(new Point(e.X, e.Y));
+            this.targetDropIndex = obj.IndexFromPoint(dragPoint);
             obj.Refresh();
             // Files are reported as copied, so the source keeps them; a list item is moved.
             e.Effect = e.Data.GetDataPresent(DataFormats.FileDrop) ? DragDropEffects.Copy : DragDropEffects.Move;
@@ -444,23 +444,23 @@ namespace CssInliner
         {
             var obj = (DevExpress.XtraEditors.ListBoxControl) sender;
             // The press point is remembered so MouseMove can measure the distance moved.
-            this.p = new Point(e.X, e.Y);
-            this.sourceDropIndex = obj.IndexFromPoint(p);
+            this.dragPoint = new Point(e.X, e.Y);
+            this.sourceDropIndex = obj.IndexFromPoint(dragPoint);
             // Point.Empty marks "no item pressed", which blocks a drag from empty space.
             if (this.sourceDropIndex == -1)
             {
-                this.p = Point.Empty;
+                this.dragPoint = Point.Empty;
             }
         }
 
         private void ListBoxControl_MouseMove(Object sender, MouseEventArgs e)
         {
             var obj = (DevExpress.XtraEditors.ListBoxControl) sender;
-            if (e.Button == MouseButtons.Left && this.p != Point.Empty)
+            if (e.Button == MouseButtons.Left && this.dragPoint != Point.Empty)
             {
                 // A drag starts only after the pointer moves beyond the system drag rectangle, so
                 // plain clicks still select items.
-                if (Math.Abs(e.X - p.X) > SystemInformation.DragSize.Width || Math.Abs(e.Y - p.Y) > SystemInformation.DragSize.Height)
+                if (Math.Abs(e.X - dragPoint.X) > SystemInformation.DragSize.Width || Math.Abs(e.Y - dragPoint.Y) > SystemInformation.DragSize.Height)
                 {
                     obj.DoDragDrop(sender, DragDropEffects.Move);
                 }
